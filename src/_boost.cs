@@ -25,8 +25,7 @@ public class _boost : MonoBehaviour
 		Color guiColor = guiTexture.color;
 		// Ratio is clamped to 0..1; with FadeTime 2, swinging 1..4.9 gives alpha 0.5 up to 1, held
 		// at 1 above 2.
-		float i =  Mathf.InverseLerp(0,1,FadeTime/FadeMax);
-		guiColor.a  = i;
+		guiColor.a = Mathf.InverseLerp(0,1,FadeTime/FadeMax);
 		guiTexture.color = guiColor;
 		
 		if(fadein){
